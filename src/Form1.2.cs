@@ -1067,6 +1067,36 @@ namespace ニキシー管時計通信プログラムNCCP
         }
 
         /// <summary>
+        /// Returns the number of days in the month shown in numericUpDownMonth, for the year in
+        /// numericUpDownYear. February has 29 days in a leap year.
+        /// </summary>
+        private int GetMonthDate()
+        {
+            int month = Convert.ToInt32(numericUpDownMonth.Value);
+            int days;
+            if (month == 2)
+            {
+                if (IsLeapYear())
+                {
+                    days = 29;
+                }
+                else
+                {
+                    days = 28;
+                }
+            }
+            else if (month == 4 || month == 6 || month == 9 || month == 11)
+            {
+                days = 30;
+            }
+            else
+            {
+                days = 31;
+            }
+            return days;
+        }
+
+        /// <summary>
         /// Computes the weekday of the form's date and compares it with the combo index, where 0 is
         /// Sunday.
         /// </summary>

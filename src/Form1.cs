@@ -247,7 +247,7 @@ namespace ニキシー管時計通信プログラムNCCP
         /// if the designer registered them. The null check covers the case where construction
         /// failed before the container existed.
         /// </summary>
-        private void ix()
+        private void ReleaseComponents()
         {
             if (this.components != null)
             {
