@@ -74,6 +74,15 @@ namespace NCCP.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Fills the date fields and the weekday (0 is 日) as a user would.</summary>
+        public void SetDate(int year, int month, int day, int weekday)
+        {
+            Get<NumericUpDown>("numericUpDownYear").Value = year;
+            Get<NumericUpDown>("numericUpDownMonth").Value = month;
+            Get<NumericUpDown>("numericUpDownDate").Value = day;
+            Get<ComboBox>("comboBoxDay").SelectedIndex = weekday;
+        }
+
         /// <summary>Selects the clock's port, presses 接続 and waits until the settings dump is read.</summary>
         public void Connect()
         {

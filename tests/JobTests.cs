@@ -135,10 +135,7 @@ namespace NCCP.Tests
                 session.Click("buttonSetTime");
                 Assert.Equal(new[] { "s59", "m5", "h13" }, session.Sent(3));
 
-                session.Get<NumericUpDown>("numericUpDownYear").Value = 2024;
-                session.Get<NumericUpDown>("numericUpDownMonth").Value = 2;
-                session.Get<NumericUpDown>("numericUpDownDate").Value = 29;
-                session.Get<ComboBox>("comboBoxDay").SelectedIndex = 4;
+                session.SetDate(2024, 2, 29, 4);
                 session.Click("buttonSetDate");
                 Assert.Equal(new[] { "D5", "d29", "M2", "y24", "c20" }, session.Sent(5));
                 session.Click("buttonSetTimeDate");

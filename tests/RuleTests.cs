@@ -58,10 +58,7 @@ namespace NCCP.Tests
             {
                 bool Check(string method, int year, int month, int day, int weekday = 0)
                 {
-                    session.Get<NumericUpDown>("numericUpDownYear").Value = year;
-                    session.Get<NumericUpDown>("numericUpDownMonth").Value = month;
-                    session.Get<NumericUpDown>("numericUpDownDate").Value = day;
-                    session.Get<ComboBox>("comboBoxDay").SelectedIndex = weekday;
+                    session.SetDate(year, month, day, weekday);
                     return (bool)session.Call(method);
                 }
 
@@ -89,19 +86,11 @@ namespace NCCP.Tests
                 session.Connect();
                 session.Rest();
                 session.Tab("tabPageTime");
-                void Set(int year, int month, int day, int weekday)
-                {
-                    session.Get<NumericUpDown>("numericUpDownYear").Value = year;
-                    session.Get<NumericUpDown>("numericUpDownMonth").Value = month;
-                    session.Get<NumericUpDown>("numericUpDownDate").Value = day;
-                    session.Get<ComboBox>("comboBoxDay").SelectedIndex = weekday;
-                }
-
-                Set(2023, 2, 29, 3);
+                session.SetDate(2023, 2, 29, 3);
                 Assert.Equal("年月日が不正です", session.Answer(DialogResult.OK, () => session.Click("buttonSetDate")));
-                Set(2024, 4, 31, 3);
+                session.SetDate(2024, 4, 31, 3);
                 Assert.Equal("年月日が不正です", session.Answer(DialogResult.OK, () => session.Click("buttonSetTimeDate")));
-                Set(2024, 2, 29, 5);
+                session.SetDate(2024, 2, 29, 5);
                 Assert.Equal("年月日が不正です", session.Answer(DialogResult.OK, () => session.Click("buttonSetDate")));
                 Assert.Empty(session.Rest());
             }
