@@ -9,8 +9,9 @@ namespace ニキシー管時計通信プログラムNCCP
     {
         /// <summary>
         /// Serial data arrives on a worker thread, so this method re-posts itself to the UI thread
-        /// with BeginInvoke before it touches any control. Text between a chunk containing "*" and
-        /// a chunk containing "&amp;" is collected in SubText as the settings dump, then parsed.
+        /// with BeginInvoke before it touches any control. Text from the "*" up to a chunk
+        /// containing "&amp;" is collected in SubText as the settings dump, then parsed; both markers
+        /// may come in one chunk.
         /// </summary>
         private void SetText(string text)
         {
@@ -28,7 +29,7 @@ namespace ニキシー管時計通信プログラムNCCP
                 this.textBoxLog.AppendText(text);
                 // This append runs before the marker checks. The chunk that holds "&" is still
                 // copied into SubText, because RecSetting is only cleared further down. The chunk
-                // that holds "*" is not copied, because RecSetting is still false at this point.
+                // that holds "*" is copied from the "*" on, after SubText is cleared below.
                 if (RecSetting == on)
                 {
                     this.SubText.AppendText(text);
@@ -39,8 +40,9 @@ namespace ニキシー管時計通信プログラムNCCP
                 {
                     RecSetting = true;
                     SubText.Clear();
+                    SubText.AppendText(text.Substring(text.IndexOf("*")));
                 }
-                else if (text.Contains("&"))
+                if (text.Contains("&"))
                 {
                     RecSetting = false;
                     // An empty capture is not parsed, so the form keeps its current values.
@@ -449,9 +451,15 @@ namespace ニキシー管時計通信プログラムNCCP
                 statusStrip1.Enabled = false;
                 toolStripStatusLabelConnection.Text = "切断中";
                 serialPort1.PortName = comboBoxCOMPort.Items[comboBoxCOMPort.SelectedIndex].ToString();
-                // Open throws if the port is busy or missing. That exception is not caught in this
-                // handler.
-                serialPort1.Open();
+                // Open throws if the port is busy or missing; the port then stays closed and the
+                // failure is shown below.
+                try
+                {
+                    serialPort1.Open();
+                }
+                catch (System.SystemException)
+                {
+                }
                 if (serialPort1.IsOpen == true)
                 {
                     try
@@ -482,6 +490,7 @@ namespace ニキシー管時計通信プログラムNCCP
                 }
                 else
                 {
+                    buttonConnect.Enabled = true;
                     MessageBox.Show("接続に失敗しました");
                 }
             }
@@ -513,7 +522,13 @@ namespace ニキシー管時計通信プログラムNCCP
                 // The combo box items are parsed as integers, so every entry must be a plain
                 // number.
                 serialPort1.BaudRate = Convert.ToInt32(comboBoxBaudrate.Items[comboBoxBaudrate.SelectedIndex].ToString());
-                serialPort1.Open();
+                try
+                {
+                    serialPort1.Open();
+                }
+                catch (System.SystemException)
+                {
+                }
                 if (serialPort1.IsOpen == true)
                 {
                     try
@@ -542,6 +557,7 @@ namespace ニキシー管時計通信プログラムNCCP
                 }
                 else
                 {
+                    buttonConnect.Enabled = true;
                     MessageBox.Show("接続に失敗しました");
                 }
             }
@@ -556,7 +572,13 @@ namespace ニキシー管時計通信プログラムNCCP
             const bool on = true;
             serialPort1.PortName = comboBoxCOMPort.Items[comboBoxCOMPort.SelectedIndex].ToString();
             serialPort1.BaudRate = Convert.ToInt32(comboBoxBaudrate.Items[comboBoxBaudrate.SelectedIndex].ToString());
-            serialPort1.Open();
+            try
+            {
+                serialPort1.Open();
+            }
+            catch (System.SystemException)
+            {
+            }
             if (serialPort1.IsOpen == on)
             {
                 try

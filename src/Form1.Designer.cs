@@ -264,7 +264,7 @@ namespace ニキシー管時計通信プログラムNCCP
             "9600",
             "14400",
             "28800",
-            "34800",
+            "38400",
             "57600",
             "115200"});
             this.comboBoxBaudrate.Location = new System.Drawing.Point(197, 6);

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -34,8 +35,12 @@ namespace NCCP.Tests
         [Fact]
         public void ConnectDisconnectAndReopenLoseNothing()
         {
+            // A port that is listed and then goes missing.
+            string gone = "/dev/ttyACMgone";
+            File.WriteAllText(gone, "");
             using (var session = new ClockSession())
             {
+                File.Delete(gone);
                 session.Connect();
                 Assert.Equal(new[] { "Z" }, session.Rest());
                 Assert.True(session.Get<TabControl>("tabControl1").Enabled);
@@ -61,6 +66,15 @@ namespace NCCP.Tests
                 session.WaitForDump();
                 Assert.Equal(new[] { "Z", "Z" }, session.Rest());
                 Assert.Equal("接続中", session.Get<ToolStripStatusLabel>("toolStripStatusLabelConnection").Text);
+
+                // A port that cannot be opened is refused with a message, and 接続 stays usable.
+                ComboBox ports = session.Get<ComboBox>("comboBoxCOMPort");
+                Assert.Equal("接続に失敗しました", session.Answer(DialogResult.OK, () => ports.SelectedIndex = ports.Items.IndexOf(gone)));
+                Assert.True(session.Get<Button>("buttonConnect").Enabled);
+                Assert.Equal("切断中", session.Get<ToolStripStatusLabel>("toolStripStatusLabelConnection").Text);
+                Assert.Equal("接続に失敗しました", session.Answer(DialogResult.OK, () => session.Click("buttonConnect")));
+                session.Connect();
+                Assert.Equal(new[] { "Z" }, session.Rest());
             }
         }
 

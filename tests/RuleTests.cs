@@ -16,11 +16,15 @@ namespace NCCP.Tests
                 session.Call("SetText", "&\r\n");
                 Assert.Equal(2000, session.Get<NumericUpDown>("numericUpDownYear").Value);
 
-                // What comes in the "*" chunk is dropped; the chunks after it and the "&" chunk are kept.
+                // A dump in one chunk is read whole.
+                session.Call("SetText", "*\r\nL\r\n25\r\n&\r\n");
+                Assert.Equal("ニキシー管の輝度25", session.Get<GroupBox>("groupBoxNixie").Text);
+
+                // A split dump is read from the "*" chunk through the "&" chunk.
                 session.Call("SetText", "*\r\nL\r\n35\r\n");
                 session.Call("SetText", "M\r\n150\r\n");
                 session.Call("SetText", "P\r\n300\r\n&\r\n");
-                Assert.Equal("ニキシー管の輝度20", session.Get<GroupBox>("groupBoxNixie").Text);
+                Assert.Equal("ニキシー管の輝度35", session.Get<GroupBox>("groupBoxNixie").Text);
                 Assert.Equal("クロスフェード長さ150", session.Get<GroupBox>("groupBoxCFade").Text);
                 Assert.Equal("センサー感度300", session.Get<Label>("labelSensorTH").Text);
             }

@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
-using System.Threading;
 
 namespace NixieClock
 {
@@ -87,19 +86,14 @@ namespace NixieClock
         }
 
         /// <summary>
-        /// The dump comes in three writes, as the program takes it: a "*" line, the key and value
-        /// lines, then a "&amp;" line.
+        /// The dump is written at once: a "*" line, the key and value lines, then a "&amp;" line.
         /// </summary>
         static void WriteDump()
         {
             settings['X'] = ((long)running.Elapsed.TotalSeconds).ToString();
             string body = string.Concat(settings.Select(setting => setting.Key + "\r\n" + setting.Value + "\r\n"));
-            foreach (string part in new[] { "*\r\n", body, "&\r\n" })
-            {
-                Console.Out.Write(part);
-                Console.Out.Flush();
-                Thread.Sleep(200);
-            }
+            Console.Out.Write("*\r\n" + body + "&\r\n");
+            Console.Out.Flush();
         }
     }
 }
