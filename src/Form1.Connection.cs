@@ -63,344 +63,306 @@ namespace ニキシー管時計通信プログラムNCCP
         {
             int ErrorValue = 0;
             string[] lines = null;
-            uint lop = 0;
-            string reader = null;
-            string yyear = null, mmonth = null;
-            char[] cs = null;
+            uint valueLine = 0;
+            string century = null, yearOfCentury = null;
             string[] MeterData = null;
-            int TData = 0;
+            int presetValue = 0;
             lines = SubText.Lines;
             foreach (var line in lines)
             {
-                reader = line;
-                // lop is incremented before the lookup, so SubText.Lines[lop] is the line after
-                // the key. For example, with lines ["A", "1"], at "A" lop is 1 and Lines[1] is
-                // "1", which selects AM/PM.
-                lop++;
-                if (reader == "A")
+                // valueLine is incremented before the lookup, so SubText.Lines[valueLine] is the
+                // line after the key. For example, with lines ["A", "1"], at "A" valueLine is 1 and
+                // Lines[1] is "1", which selects AM/PM.
+                valueLine++;
+                if (line == "A")
                 {
-                    if (SubText.Lines[lop] == "0")
+                    if (SubText.Lines[valueLine] == "0")
                     {
                         radioButton24Hr.Checked = true;
                     }
-                    else if (SubText.Lines[lop] == "1")
+                    else if (SubText.Lines[valueLine] == "1")
                     {
                         radioButtonAMPM.Checked = true;
                     }
                 }
-                else if (reader == "B")
+                else if (line == "B")
                 {
                     // B and C are not applied on their own. They are combined into the year after
                     // the loop.
-                    yyear = SubText.Lines[lop];
+                    century = SubText.Lines[valueLine];
                 }
-                else if (reader == "C")
+                else if (line == "C")
                 {
-                    mmonth = SubText.Lines[lop];
+                    yearOfCentury = SubText.Lines[valueLine];
                 }
-                else if (reader == "D")
+                else if (line == "D")
                 {
-                    decimal mm = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownMonth.Value = mm;
+                    numericUpDownMonth.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "E")
+                else if (line == "E")
                 {
-                    decimal dd = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownDate.Value = dd;
+                    numericUpDownDate.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "F")
+                else if (line == "F")
                 {
                     // The clock sends the weekday as a 1-based value and the combo box is 0-based,
                     // so a value of 1 selects index 0.
-                    comboBoxDay.SelectedIndex = Convert.ToInt32(SubText.Lines[lop]) - 1;
+                    comboBoxDay.SelectedIndex = Convert.ToInt32(SubText.Lines[valueLine]) - 1;
                 }
-                else if (reader == "G")
+                else if (line == "G")
                 {
-                    decimal hh = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownHour.Value = hh;
+                    numericUpDownHour.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "H")
+                else if (line == "H")
                 {
-                    decimal mh = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownMin.Value = mh;
+                    numericUpDownMin.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "I")
+                else if (line == "I")
                 {
-                    decimal ss = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownSec.Value = ss;
+                    numericUpDownSec.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "J")
+                else if (line == "J")
                 {
                     // The dump encodes the dot style as 1, 2, 4 or 8. The radio handlers send p0,
                     // p1 and p2 instead, so the two encodings differ. Any other value leaves the
                     // selection unchanged.
-                    if (SubText.Lines[lop] == "1")
+                    if (SubText.Lines[valueLine] == "1")
                     {
                         radioButtonDotONOFF.Checked = true;
                     }
-                    else if (SubText.Lines[lop] == "2")
+                    else if (SubText.Lines[valueLine] == "2")
                     {
                         radioButtonDotYukkuri.Checked = true;
                     }
-                    else if (SubText.Lines[lop] == "4")
+                    else if (SubText.Lines[valueLine] == "4")
                     {
                         radioButtonDotON.Checked = true;
                     }
-                    else if (SubText.Lines[lop] == "8")
+                    else if (SubText.Lines[valueLine] == "8")
                     {
                         radioButtonDotOFF.Checked = true;
                     }
                 }
-                else if (reader == "K")
+                else if (line == "K")
                 {
-                    if (SubText.Lines[lop] == "0")
+                    if (SubText.Lines[valueLine] == "0")
                     {
                         checkBoxCFade.Checked = false;
                     }
-                    else if (SubText.Lines[lop] == "1")
+                    else if (SubText.Lines[valueLine] == "1")
                     {
                         checkBoxCFade.Checked = true;
                     }
                 }
-                else if (reader == "L")
+                else if (line == "L")
                 {
                     // Setting the track bar from code does not raise Scroll, so the group box
                     // caption is updated here by hand.
-                    trackBarNixie.Value = Convert.ToInt32(SubText.Lines[lop]);
-                    groupBoxNixie.Text = "ニキシー管の輝度" + SubText.Lines[lop];
+                    trackBarNixie.Value = Convert.ToInt32(SubText.Lines[valueLine]);
+                    groupBoxNixie.Text = "ニキシー管の輝度" + SubText.Lines[valueLine];
                 }
-                else if (reader == "M")
+                else if (line == "M")
                 {
-                    trackBarCFade.Value = Convert.ToInt32(SubText.Lines[lop]);
-                    groupBoxCFade.Text = "クロスフェード長さ" + SubText.Lines[lop];
+                    trackBarCFade.Value = Convert.ToInt32(SubText.Lines[valueLine]);
+                    groupBoxCFade.Text = "クロスフェード長さ" + SubText.Lines[valueLine];
                 }
-                else if (reader == "N")
+                else if (line == "N")
                 {
-                    if (SubText.Lines[lop] == "0")
+                    if (SubText.Lines[valueLine] == "0")
                     {
                         checkBoxUSESensor.Checked = false;
                     }
-                    else if (SubText.Lines[lop] == "1")
+                    else if (SubText.Lines[valueLine] == "1")
                     {
                         checkBoxUSESensor.Checked = true;
                     }
                 }
-                else if (reader == "O")
+                else if (line == "O")
                 {
-                    if (SubText.Lines[lop] == "0")
+                    if (SubText.Lines[valueLine] == "0")
                     {
                         checkBoxHVPS.Checked = false;
                     }
-                    else if (SubText.Lines[lop] == "1")
+                    else if (SubText.Lines[valueLine] == "1")
                     {
                         checkBoxHVPS.Checked = true;
                     }
                 }
-                else if (reader == "P")
+                else if (line == "P")
                 {
                     // The track bar Value must lie within its Minimum and Maximum, or the
                     // assignment throws.
-                    trackBarSensor.Value = Convert.ToInt32(SubText.Lines[lop]);
-                    labelSensorTH.Text = "センサー感度" + SubText.Lines[lop];
+                    trackBarSensor.Value = Convert.ToInt32(SubText.Lines[valueLine]);
+                    labelSensorTH.Text = "センサー感度" + SubText.Lines[valueLine];
                 }
-                else if (reader == "Q")
+                else if (line == "Q")
                 {
-                    decimal a = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownHour1.Value = a;
+                    numericUpDownHour1.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "R")
+                else if (line == "R")
                 {
-                    decimal b = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownMin1.Value = b;
+                    numericUpDownMin1.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "S")
+                else if (line == "S")
                 {
-                    decimal c = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownSec1.Value = c;
+                    numericUpDownSec1.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "T")
+                else if (line == "T")
                 {
-                    decimal aa = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownHour2.Value = aa;
+                    numericUpDownHour2.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "U")
+                else if (line == "U")
                 {
-                    decimal bb = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownMin2.Value = bb;
+                    numericUpDownMin2.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "V")
+                else if (line == "V")
                 {
-                    decimal cc = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownSec2.Value = cc;
+                    numericUpDownSec2.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "W")
+                else if (line == "W")
                 {
-                    if (SubText.Lines[lop] == "0")
+                    if (SubText.Lines[valueLine] == "0")
                     {
                         checkBoxUSEShuffle.Checked = false;
                     }
-                    else if (SubText.Lines[lop] == "1")
+                    else if (SubText.Lines[valueLine] == "1")
                     {
                         checkBoxUSEShuffle.Checked = true;
                     }
                 }
-                else if (reader == "X")
+                else if (line == "X")
                 {
                     // The value is in seconds and is shown in whole hours, rounded down by integer
                     // division. For example, 7199 gives 1Hr and 7200 gives 2Hr.
-                    uint aaa = Convert.ToUInt32(SubText.Lines[lop]);
-                    aaa = aaa / 3600;
-                    toolStripStatusLabelOPTime.Text = "稼働時間" + aaa.ToString() + "Hr";
+                    uint operatingTime = Convert.ToUInt32(SubText.Lines[valueLine]);
+                    operatingTime = operatingTime / 3600;
+                    toolStripStatusLabelOPTime.Text = "稼働時間" + operatingTime.ToString() + "Hr";
                 }
-                else if (reader == "Y")
+                else if (line == "Y")
                 {
-                    if (SubText.Lines[lop] == "0")
+                    if (SubText.Lines[valueLine] == "0")
                     {
                         checkBoxUSEGPS.Checked = false;
                     }
-                    else if (SubText.Lines[lop] == "1")
+                    else if (SubText.Lines[valueLine] == "1")
                     {
                         checkBoxUSEGPS.Checked = true;
                     }
                 }
-                else if (reader == "a")
+                else if (line == "a")
                 {
-                    decimal aaaa = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownStartHour.Value = aaaa;
+                    numericUpDownStartHour.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "b")
+                else if (line == "b")
                 {
-                    decimal bbb = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownStartMin.Value = bbb;
+                    numericUpDownStartMin.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "c")
+                else if (line == "c")
                 {
-                    decimal ccc = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownStartSec.Value = ccc;
+                    numericUpDownStartSec.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "d")
+                else if (line == "d")
                 {
-                    decimal ddd = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownEndHour.Value = ddd;
+                    numericUpDownEndHour.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "e")
+                else if (line == "e")
                 {
-                    decimal eee = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownEndMin.Value = eee;
+                    numericUpDownEndMin.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "f")
+                else if (line == "f")
                 {
-                    decimal fff = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownEndSec.Value = fff;
+                    numericUpDownEndSec.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
-                else if (reader == "g")
+                else if (line == "g")
                 {
-                    if (SubText.Lines[lop] == "0")
+                    if (SubText.Lines[valueLine] == "0")
                     {
                         checkBoxTurnoff.Checked = false;
                     }
-                    else if (SubText.Lines[lop] == "1")
+                    else if (SubText.Lines[valueLine] == "1")
                     {
                         checkBoxTurnoff.Checked = true;
                     }
                 }
-                else if (reader == "h")
+                else if (line == "h")
                 {
                     // The h value is seven comma-separated digits, for example "1,2,3,4,5,6,7".
                     // Each must be 0 to 9, and anything else is shown as ErrorValue (0). Fewer
                     // than seven fields makes the index access throw.
-                    cs = new char[1];
-                    cs[0] = ',';
-                    MeterData = SubText.Lines[lop].Split(cs);
-                    TData = Convert.ToInt32(MeterData[0]);
-                    if (TData >= 0 && TData <= 9)
+                    MeterData = SubText.Lines[valueLine].Split(',');
+                    presetValue = Convert.ToInt32(MeterData[0]);
+                    if (presetValue >= 0 && presetValue <= 9)
                     {
-                        decimal d = (decimal)(TData);
-                        numericUpDownMeter1.Value = d;
+                        numericUpDownMeter1.Value = presetValue;
                     }
                     else
                     {
-                        decimal d = (decimal)(ErrorValue);
-                        numericUpDownMeter1.Value = d;
+                        numericUpDownMeter1.Value = ErrorValue;
                     }
-                    TData = Convert.ToInt32(MeterData[1]);
-                    if (TData >= 0 && TData <= 9)
+                    presetValue = Convert.ToInt32(MeterData[1]);
+                    if (presetValue >= 0 && presetValue <= 9)
                     {
-                        decimal d = (decimal)(TData);
-                        numericUpDownMeter2.Value = d;
+                        numericUpDownMeter2.Value = presetValue;
                     }
                     else
                     {
-                        decimal d = (decimal)(ErrorValue);
-                        numericUpDownMeter2.Value = d;
+                        numericUpDownMeter2.Value = ErrorValue;
                     }
-                    TData = Convert.ToInt32(MeterData[2]);
-                    if (TData >= 0 && TData <= 9)
+                    presetValue = Convert.ToInt32(MeterData[2]);
+                    if (presetValue >= 0 && presetValue <= 9)
                     {
-                        decimal d = (decimal)(TData);
-                        numericUpDownMeter3.Value = d;
+                        numericUpDownMeter3.Value = presetValue;
                     }
                     else
                     {
-                        decimal d = (decimal)(ErrorValue);
-                        numericUpDownMeter3.Value = d;
+                        numericUpDownMeter3.Value = ErrorValue;
                     }
-                    TData = Convert.ToInt32(MeterData[3]);
-                    if (TData >= 0 && TData <= 9)
+                    presetValue = Convert.ToInt32(MeterData[3]);
+                    if (presetValue >= 0 && presetValue <= 9)
                     {
-                        decimal d = (decimal)(TData);
-                        numericUpDownMeter4.Value = d;
+                        numericUpDownMeter4.Value = presetValue;
                     }
                     else
                     {
-                        decimal d = (decimal)(ErrorValue);
-                        numericUpDownMeter4.Value = d;
+                        numericUpDownMeter4.Value = ErrorValue;
                     }
-                    TData = Convert.ToInt32(MeterData[4]);
-                    if (TData >= 0 && TData <= 9)
+                    presetValue = Convert.ToInt32(MeterData[4]);
+                    if (presetValue >= 0 && presetValue <= 9)
                     {
-                        decimal d = (decimal)(TData);
-                        numericUpDownMeter5.Value = d;
+                        numericUpDownMeter5.Value = presetValue;
                     }
                     else
                     {
-                        decimal d = (decimal)(ErrorValue);
-                        numericUpDownMeter5.Value = d;
+                        numericUpDownMeter5.Value = ErrorValue;
                     }
-                    TData = Convert.ToInt32(MeterData[5]);
-                    if (TData >= 0 && TData <= 9)
+                    presetValue = Convert.ToInt32(MeterData[5]);
+                    if (presetValue >= 0 && presetValue <= 9)
                     {
-                        decimal d = (decimal)(TData);
-                        numericUpDownMeter6.Value = d;
+                        numericUpDownMeter6.Value = presetValue;
                     }
                     else
                     {
-                        decimal d = (decimal)(ErrorValue);
-                        numericUpDownMeter6.Value = d;
+                        numericUpDownMeter6.Value = ErrorValue;
                     }
-                    TData = Convert.ToInt32(MeterData[6]);
-                    if (TData >= 0 && TData <= 9)
+                    presetValue = Convert.ToInt32(MeterData[6]);
+                    if (presetValue >= 0 && presetValue <= 9)
                     {
-                        decimal d = (decimal)(TData);
-                        numericUpDownMeter7.Value = d;
+                        numericUpDownMeter7.Value = presetValue;
                     }
                     else
                     {
-                        decimal d = (decimal)(ErrorValue);
-                        numericUpDownMeter7.Value = d;
+                        numericUpDownMeter7.Value = ErrorValue;
                     }
                 }
-                else if (reader == "i")
+                else if (line == "i")
                 {
-                    decimal dddd = (decimal)(Convert.ToInt32(SubText.Lines[lop]));
-                    numericUpDownGPSTimezone.Value = dddd;
+                    numericUpDownGPSTimezone.Value = Convert.ToInt32(SubText.Lines[valueLine]);
                 }
             }
             // B holds the century and C the year within it. For example, B = 20 and C = 24 give 20
             // * 100 + 24 = 2024. If either key is absent, Convert.ToInt32(null) yields 0 for that
             // part.
-            decimal aab = Convert.ToInt32(yyear) * 100 + Convert.ToInt32(mmonth);
-            numericUpDownYear.Value = aab;
+            numericUpDownYear.Value = Convert.ToInt32(century) * 100 + Convert.ToInt32(yearOfCentury);
         }
 
         /// <summary>
