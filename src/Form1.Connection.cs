@@ -15,7 +15,6 @@ namespace ニキシー管時計通信プログラムNCCP
         /// </summary>
         private void SetText(string text)
         {
-            const bool on = true;
             if (this.textBoxLog.InvokeRequired)
             {
                 // BeginInvoke queues the call and returns at once, so the serial thread never
@@ -30,7 +29,7 @@ namespace ニキシー管時計通信プログラムNCCP
                 // This append runs before the marker checks. The chunk that holds "&" is still
                 // copied into SubText, because RecSetting is only cleared further down. The chunk
                 // that holds "*" is copied from the "*" on, after SubText is cleared below.
-                if (RecSetting == on)
+                if (RecSetting == true)
                 {
                     this.SubText.AppendText(text);
                 }
@@ -394,8 +393,7 @@ namespace ニキシー管時計通信プログラムNCCP
         /// </summary>
         private void comboBoxCOMPort_SelectedIndexChanged(object sender, EventArgs e)
         {
-            const bool on = true;
-            if (serialPort1.IsOpen == on)
+            if (serialPort1.IsOpen == true)
             {
                 serialPort1.Close();
                 buttonConnect.Enabled = false;
@@ -463,8 +461,7 @@ namespace ニキシー管時計通信プログラムNCCP
         /// </summary>
         private void comboBoxBaudrate_SelectedIndexChanged(object sender, EventArgs e)
         {
-            const bool on = true;
-            if (serialPort1.IsOpen == on)
+            if (serialPort1.IsOpen == true)
             {
                 serialPort1.Close();
                 buttonConnect.Enabled = false;
@@ -531,7 +528,6 @@ namespace ニキシー管時計通信プログラムNCCP
         /// </summary>
         private void buttonConnect_Click(object sender, EventArgs e)
         {
-            const bool on = true;
             serialPort1.PortName = comboBoxCOMPort.Items[comboBoxCOMPort.SelectedIndex].ToString();
             serialPort1.BaudRate = Convert.ToInt32(comboBoxBaudrate.Items[comboBoxBaudrate.SelectedIndex].ToString());
             try
@@ -541,7 +537,7 @@ namespace ニキシー管時計通信プログラムNCCP
             catch (System.SystemException)
             {
             }
-            if (serialPort1.IsOpen == on)
+            if (serialPort1.IsOpen == true)
             {
                 try
                 {
@@ -743,10 +739,9 @@ namespace ニキシー管時計通信プログラムNCCP
         /// </summary>
         private void checkBoxUSESensor_CheckedChanged(object sender, EventArgs e)
         {
-            const bool on = true;
             try
             {
-                if (checkBoxUSESensor.Checked == on)
+                if (checkBoxUSESensor.Checked == true)
                 {
                     serialPort1.Write("l1" + "\r\n");
                     Thread.Sleep(300);
@@ -765,10 +760,9 @@ namespace ニキシー管時計通信プログラムNCCP
 
         private void checkBoxHVPS_CheckedChanged(object sender, EventArgs e)
         {
-            const bool on = true;
             try
             {
-                if (checkBoxHVPS.Checked == on)
+                if (checkBoxHVPS.Checked == true)
                 {
                     serialPort1.Write("H1" + "\r\n");
                     Thread.Sleep(300);
@@ -812,8 +806,7 @@ namespace ニキシー管時計通信プログラムNCCP
         /// </summary>
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)
         {
-            const bool on = true;
-            if (serialPort1.IsOpen == on)
+            if (serialPort1.IsOpen == true)
             {
                 serialPort1.Close();
             }
@@ -1126,8 +1119,7 @@ namespace ニキシー管時計通信プログラムNCCP
         /// </summary>
         private void radioButton24Hr_CheckedChanged(object sender, EventArgs e)
         {
-            const bool on = true;
-            if (radioButton24Hr.Checked == on)
+            if (radioButton24Hr.Checked == true)
             {
                 try
                 {
@@ -1143,8 +1135,7 @@ namespace ニキシー管時計通信プログラムNCCP
 
         private void radioButtonAMPM_CheckedChanged(object sender, EventArgs e)
         {
-            const bool on = true;
-            if (radioButtonAMPM.Checked == on)
+            if (radioButtonAMPM.Checked == true)
             {
                 try
                 {
@@ -1164,8 +1155,7 @@ namespace ニキシー管時計通信プログラムNCCP
         /// </summary>
         private void radioButtonDotONOFF_CheckedChanged(object sender, EventArgs e)
         {
-            const bool on = true;
-            if (radioButtonDotONOFF.Checked == on)
+            if (radioButtonDotONOFF.Checked == true)
             {
                 try
                 {
@@ -1181,8 +1171,7 @@ namespace ニキシー管時計通信プログラムNCCP
 
         private void radioButtonDotYukkuri_CheckedChanged(object sender, EventArgs e)
         {
-            const bool on = true;
-            if (radioButtonDotYukkuri.Checked == on)
+            if (radioButtonDotYukkuri.Checked == true)
             {
                 try
                 {
@@ -1198,8 +1187,7 @@ namespace ニキシー管時計通信プログラムNCCP
 
         private void radioButtonDotON_CheckedChanged(object sender, EventArgs e)
         {
-            const bool on = true;
-            if (radioButtonDotON.Checked == on)
+            if (radioButtonDotON.Checked == true)
             {
                 try
                 {
