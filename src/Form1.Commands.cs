@@ -199,12 +199,9 @@ namespace ニキシー管時計通信プログラムNCCP
             // The hour, minute and second are joined as "h,m,s" after the "f," prefix. The decimal
             // values are sent as ToString gives them, so a fractional or locale-formatted control
             // value would be sent unchanged.
-            decimal h1 = numericUpDownHour1.Value;
-            str = h1.ToString() + ",";
-            decimal h2 = numericUpDownMin1.Value;
-            str = str + h2.ToString() + ",";
-            decimal h3 = numericUpDownSec1.Value;
-            str = str + h3.ToString();
+            str = numericUpDownHour1.Value.ToString() + ",";
+            str = str + numericUpDownMin1.Value.ToString() + ",";
+            str = str + numericUpDownSec1.Value.ToString();
             try
             {
                 serialPort1.Write("f," + str + "\r\n");
@@ -222,12 +219,9 @@ namespace ニキシー管時計通信プログラムNCCP
         {
             string str = null;
 
-            decimal h1 = numericUpDownHour2.Value;
-            str = h1.ToString() + ",";
-            decimal h2 = numericUpDownMin2.Value;
-            str = str + h2.ToString() + ",";
-            decimal h3 = numericUpDownSec2.Value;
-            str = str + h3.ToString();
+            str = numericUpDownHour2.Value.ToString() + ",";
+            str = str + numericUpDownMin2.Value.ToString() + ",";
+            str = str + numericUpDownSec2.Value.ToString();
             try
             {
                 // This is the same format as Shuffle1, but uses the uppercase "F," prefix for the
@@ -332,10 +326,9 @@ namespace ニキシー管時計通信プログラムNCCP
         {
             try
             {
-                decimal h1 = numericUpDownGPSTimezone.Value;
                 // The time zone value is appended directly after "k" with no separator, e.g. 9
                 // gives "k9" and -5 gives "k-5".
-                serialPort1.Write("k" + h1.ToString() + "\r\n");
+                serialPort1.Write("k" + numericUpDownGPSTimezone.Value.ToString() + "\r\n");
                 Thread.Sleep(300);  // 300ms wait
             }
             catch (System.SystemException ex)
@@ -376,12 +369,9 @@ namespace ニキシー管時計通信プログラムNCCP
         {
             string str = null;
 
-            decimal h1 = numericUpDownStartHour.Value;
-            str = h1.ToString() + ",";
-            decimal h2 = numericUpDownStartMin.Value;
-            str = str + h2.ToString() + ",";
-            decimal h3 = numericUpDownStartSec.Value;
-            str = str + h3.ToString();
+            str = numericUpDownStartHour.Value.ToString() + ",";
+            str = str + numericUpDownStartMin.Value.ToString() + ",";
+            str = str + numericUpDownStartSec.Value.ToString();
             try
             {
                 // The turn-off start uses "r,h,m,s" and the end uses "R,h,m,s"; both are built the
@@ -399,12 +389,9 @@ namespace ニキシー管時計通信プログラムNCCP
         {
             string str = null;
 
-            decimal h1 = numericUpDownEndHour.Value;
-            str = h1.ToString() + ",";
-            decimal h2 = numericUpDownEndMin.Value;
-            str = str + h2.ToString() + ",";
-            decimal h3 = numericUpDownEndSec.Value;
-            str = str + h3.ToString();
+            str = numericUpDownEndHour.Value.ToString() + ",";
+            str = str + numericUpDownEndMin.Value.ToString() + ",";
+            str = str + numericUpDownEndSec.Value.ToString();
             try
             {
                 serialPort1.Write("R," + str + "\r\n");
@@ -480,45 +467,38 @@ namespace ニキシー管時計通信プログラムNCCP
             if (numericUpDownMeter1.Value >= MaxCPS) s = s + "9,";
             else
             {
-                decimal k1 = numericUpDownMeter1.Value;
-                s = s + k1.ToString() + ",";
+                s = s + numericUpDownMeter1.Value.ToString() + ",";
             }
             if (numericUpDownMeter2.Value >= MaxCPS) s = s + "9,";
             else
             {
-                decimal k2 = numericUpDownMeter2.Value;
-                s = s + k2.ToString() + ",";
+                s = s + numericUpDownMeter2.Value.ToString() + ",";
             }
             if (numericUpDownMeter3.Value >= MaxCPS) s = s + "9,";
             else
             {
-                decimal k3 = numericUpDownMeter3.Value;
-                s = s + k3.ToString() + ",";
+                s = s + numericUpDownMeter3.Value.ToString() + ",";
             }
             if (numericUpDownMeter4.Value >= MaxCPS) s = s + "9,";
             else
             {
-                decimal k4 = numericUpDownMeter4.Value;
-                s = s + k4.ToString() + ",";
+                s = s + numericUpDownMeter4.Value.ToString() + ",";
             }
             if (numericUpDownMeter5.Value >= MaxCPS) s = s + "9,";
             else
             {
-                decimal k5 = numericUpDownMeter5.Value;
-                s = s + k5.ToString() + ",";
+                s = s + numericUpDownMeter5.Value.ToString() + ",";
             }
             if (numericUpDownMeter6.Value >= MaxCPS) s = s + "9,";
             else
             {
-                decimal k6 = numericUpDownMeter6.Value;
-                s = s + k6.ToString() + ",";
+                s = s + numericUpDownMeter6.Value.ToString() + ",";
             }
             // The last field has no trailing comma, unlike the six before it.
             if (numericUpDownMeter7.Value >= MaxCPS) s = s + "9";
             else
             {
-                decimal k7 = numericUpDownMeter7.Value;
-                s = s + k7.ToString();
+                s = s + numericUpDownMeter7.Value.ToString();
             }
 
             try
@@ -563,8 +543,7 @@ namespace ニキシー管時計通信プログラムNCCP
             if (numericUpDownPhoto1.Value >= MaxCPM) s = s + "10,";
             else
             {
-                decimal k1 = numericUpDownPhoto1.Value;
-                s = s + k1.ToString() + ",";
+                s = s + numericUpDownPhoto1.Value.ToString() + ",";
             }
             if (checkBoxLdot1.Checked == CheckON) s = s + "1,"; else s = s + "0,";
             if (checkBoxRdot1.Checked == CheckON) s = s + "1,"; else s = s + "0,";
@@ -572,8 +551,7 @@ namespace ニキシー管時計通信プログラムNCCP
             if (numericUpDownPhoto2.Value >= MaxCPM) s = s + "10,";
             else
             {
-                decimal k2 = numericUpDownPhoto2.Value;
-                s = s + k2.ToString() + ",";
+                s = s + numericUpDownPhoto2.Value.ToString() + ",";
             }
             if (checkBoxLdot2.Checked == CheckON) s = s + "1,"; else s = s + "0,";
             if (checkBoxRdot2.Checked == CheckON) s = s + "1,"; else s = s + "0,";
@@ -581,8 +559,7 @@ namespace ニキシー管時計通信プログラムNCCP
             if (numericUpDownPhoto3.Value >= MaxCPM) s = s + "10,";
             else
             {
-                decimal k3 = numericUpDownPhoto3.Value;
-                s = s + k3.ToString() + ",";
+                s = s + numericUpDownPhoto3.Value.ToString() + ",";
             }
             if (checkBoxLdot3.Checked == CheckON) s = s + "1,"; else s = s + "0,";
             if (checkBoxRdot3.Checked == CheckON) s = s + "1,"; else s = s + "0,";
@@ -590,8 +567,7 @@ namespace ニキシー管時計通信プログラムNCCP
             if (numericUpDownPhoto4.Value >= MaxCPM) s = s + "10,";
             else
             {
-                decimal k4 = numericUpDownPhoto4.Value;
-                s = s + k4.ToString() + ",";
+                s = s + numericUpDownPhoto4.Value.ToString() + ",";
             }
             if (checkBoxLdot4.Checked == CheckON) s = s + "1,"; else s = s + "0,";
             if (checkBoxRdot4.Checked == CheckON) s = s + "1,"; else s = s + "0,";
@@ -599,8 +575,7 @@ namespace ニキシー管時計通信プログラムNCCP
             if (numericUpDownPhoto5.Value >= MaxCPM) s = s + "10,";
             else
             {
-                decimal k5 = numericUpDownPhoto5.Value;
-                s = s + k5.ToString() + ",";
+                s = s + numericUpDownPhoto5.Value.ToString() + ",";
             }
             if (checkBoxLdot5.Checked == CheckON) s = s + "1,"; else s = s + "0,";
             if (checkBoxRdot5.Checked == CheckON) s = s + "1,"; else s = s + "0,";
@@ -608,8 +583,7 @@ namespace ニキシー管時計通信プログラムNCCP
             if (numericUpDownPhoto6.Value >= MaxCPM) s = s + "10,";
             else
             {
-                decimal k6 = numericUpDownPhoto6.Value;
-                s = s + k6.ToString() + ",";
+                s = s + numericUpDownPhoto6.Value.ToString() + ",";
             }
             if (checkBoxLdot6.Checked == CheckON) s = s + "1,"; else s = s + "0,";
             if (checkBoxRdot6.Checked == CheckON) s = s + "1,"; else s = s + "0,";
@@ -617,8 +591,7 @@ namespace ニキシー管時計通信プログラムNCCP
             if (numericUpDownPhoto7.Value >= MaxCPM) s = s + "10,";
             else
             {
-                decimal k7 = numericUpDownPhoto7.Value;
-                s = s + k7.ToString() + ",";
+                s = s + numericUpDownPhoto7.Value.ToString() + ",";
             }
             if (checkBoxLdot7.Checked == CheckON) s = s + "1,"; else s = s + "0,";
             if (checkBoxRdot7.Checked == CheckON) s = s + "1,"; else s = s + "0,";
@@ -626,8 +599,7 @@ namespace ニキシー管時計通信プログラムNCCP
             if (numericUpDownPhoto8.Value >= MaxCPM) s = s + "10,";
             else
             {
-                decimal k8 = numericUpDownPhoto8.Value;
-                s = s + k8.ToString() + ",";
+                s = s + numericUpDownPhoto8.Value.ToString() + ",";
             }
             if (checkBoxLdot8.Checked == CheckON) s = s + "1,"; else s = s + "0,";
             // The final right-dot flag has no trailing comma, which ends the field list.

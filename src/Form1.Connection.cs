@@ -866,18 +866,15 @@ namespace ニキシー管時計通信プログラムNCCP
             string data = null;
             try
             {
-                decimal data1 = numericUpDownSec.Value;
-                data = "s" + Convert.ToString(data1) + "\r\n";
+                data = "s" + Convert.ToString(numericUpDownSec.Value) + "\r\n";
                 serialPort1.Write(data);
                 Thread.Sleep(300);
 
-                decimal data2 = numericUpDownMin.Value;
-                data = "m" + Convert.ToString(data2) + "\r\n";
+                data = "m" + Convert.ToString(numericUpDownMin.Value) + "\r\n";
                 serialPort1.Write(data);
                 Thread.Sleep(300);
 
-                decimal data3 = numericUpDownHour.Value;
-                data = "h" + Convert.ToString(data3) + "\r\n";
+                data = "h" + Convert.ToString(numericUpDownHour.Value) + "\r\n";
                 serialPort1.Write(data);
                 Thread.Sleep(300);
             }
@@ -890,7 +887,6 @@ namespace ニキシー管時計通信プログラムNCCP
         private void buttonSetTimeDate_Click(object sender, EventArgs e)
         {
             string data = null;
-            data = null;
             string yearData;
             // Convert.ToString of the year gives digits such as "2024". The indexing below assumes
             // at least four characters.
