@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 using System.Threading;
 
 namespace ニキシー管時計通信プログラムNCCP
@@ -620,11 +619,11 @@ namespace ニキシー管時計通信プログラムNCCP
         /// アプリケーションのリソースをクリーンアップします。
         /// </summary>
         /// <remarks>マネージドリソースが破棄される場合 true、破棄されない場合は false です。</remarks>
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool e)
+        protected override void Dispose(bool disposing)
         {
-            // When e is true, ReleaseComponents runs first, and the finally block makes sure
-            // base.Dispose(true) still runs even if ReleaseComponents throws.
-            if (e)
+            // When disposing is true, ReleaseComponents runs first, and the finally block makes
+            // sure base.Dispose(true) still runs even if ReleaseComponents throws.
+            if (disposing)
             {
                 try
                 {
