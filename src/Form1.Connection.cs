@@ -812,7 +812,7 @@ namespace ニキシー管時計通信プログラムNCCP
             }
         }
 
-        private void trackBar1_Scroll(object sender, EventArgs e)
+        private void trackBarNixie_Scroll(object sender, EventArgs e)
         {
             groupBoxNixie.Text = "ニキシー管の輝度" + Convert.ToString(trackBarNixie.Value);
         }

@@ -913,7 +913,7 @@ namespace ニキシー管時計通信プログラムNCCP
             this.trackBarNixie.Size = new System.Drawing.Size(210, 45);
             this.trackBarNixie.TabIndex = 0;
             this.trackBarNixie.Value = 20;
-            this.trackBarNixie.Scroll += new System.EventHandler(this.trackBar1_Scroll);
+            this.trackBarNixie.Scroll += new System.EventHandler(this.trackBarNixie_Scroll);
             // 
             // labelNixieMax
             // 
